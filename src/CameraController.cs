@@ -10,9 +10,11 @@ public class CameraController : MonoBehaviour
 
     private void Start()
     {
+        offset = transform.position - Person1.transform.position;
     }
 
     private void LateUpdate()
     {
+        transform.position = Person1.transform.position + offset;
     }
 }
