@@ -36,6 +36,7 @@ public class GroundController : MonoBehaviour
 
     private void Update()
     {
+        SetText();
     }
 
     /// <summary>
